@@ -7,6 +7,7 @@ namespace Diabetis
 	{
 		ComboBox cb;
 		string myAnswer;
+		bool myOk;
 
 		public FormComboInput(FormOutput things, string theTitle)
 		{
@@ -55,6 +56,7 @@ namespace Diabetis
 
 		protected override void HandleCloseOk(object sender, EventArgs e)
 		{
+			this.myOk = true;
 			base.HandleCloseOk(this, null);
 		}
 
@@ -63,6 +65,16 @@ namespace Diabetis
 			// An empty Answer after closing means cancelled or nothing selected.
 			this.myAnswer = "";
 			base.HandleCloseCancel(this, null);
+		}
+
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			// The window's close box cancels too: only OK keeps the picked entry.
+			if ( !this.myOk )
+			{
+				this.myAnswer = "";
+			}
+			base.OnFormClosing(e);
 		}
 	}
 }

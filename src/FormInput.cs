@@ -10,6 +10,7 @@ namespace Diabetis
 
 		private int iAnswers;
 		private FormOutput myAnswers;
+		private bool myOk;
 
 		public FormInput ( FormOutput things, List<string> Labels, string theTitle )
 		{
@@ -51,14 +52,14 @@ namespace Diabetis
 			{
 				if ( c is TextBox )
 				{
-					// A required empty field is painted red and the dialog stays open; an empty
-					// field without a Tag item is also skipped this way.
+					// A required empty field is painted red and the dialog stays open; a field
+					// without a Tag item is not required.
 					if ( c.Text == "" )
 					{
 						try
 						{
 							FormOutputItem foit = (FormOutputItem)c.Tag;
-							if ( foit.NotNull )
+							if ( foit != null && foit.NotNull )
 							{
 								c.BackColor = Color.Red;
 								throw ( new Exception( "This Field is required!" ) );
@@ -74,6 +75,7 @@ namespace Diabetis
 					myAnswers.Add( new FormOutputItem( c.Text, true ) );
 				}
 			}
+			myOk = true;
 			base.HandleCloseOk( this, null );
 		}
 
@@ -82,6 +84,16 @@ namespace Diabetis
 			// A null Answers tells the caller the dialog was cancelled.
 			myAnswers = null;
 			base.HandleCloseCancel(this, null);
+		}
+
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			// The window's close box cancels too: only OK keeps the answers.
+			if ( !myOk )
+			{
+				myAnswers = null;
+			}
+			base.OnFormClosing(e);
 		}
 		
 		public FormOutput Answers

@@ -12,8 +12,14 @@ namespace Diabetis.Tests
 {
 	public class DialogTests
 	{
+		// A null text stands for the window's close box.
 		private static void Click(Form theForm, string theText)
 		{
+			if ( theText == null )
+			{
+				theForm.Close();
+				return;
+			}
 			theForm.Controls.OfType<Button>().Single(b => b.Text == theText).PerformClick();
 		}
 
@@ -23,7 +29,8 @@ namespace Diabetis.Tests
 			things.Add(new FormOutputItem("", false));
 			things.Add(new FormOutputItem("", true));
 			things.Add(new FormOutputItem("100", false));
-			FormInput form = new FormInput(things, new List<string> { "Name", "Sugar", "Amount" }, "Title");
+			things.Add(null);
+			FormInput form = new FormInput(things, new List<string> { "Name", "Sugar", "Amount", "Note" }, "Title");
 			form.Show();
 			return form;
 		}
@@ -43,28 +50,30 @@ namespace Diabetis.Tests
 			boxes[1].Text = "70";
 			Click(form, "OK");
 			Assert.False(form.Visible);
-			Assert.Equal(new[] { "Pasta", "70", "100" }, form.Answers.Select(a => a.Value));
+			Assert.Equal(new[] { "Pasta", "70", "100", "" }, form.Answers.Select(a => a.Value));
 		}
 
-		[Fact]
-		public void FormInputCancelGivesNullAnswers()
+		[Theory]
+		[InlineData("Cancel")]
+		[InlineData(null)]
+		public void FormInputCancelOrCloseBoxGivesNullAnswers(string theButton)
 		{
 			FormInput form = ShowInput();
 			form.Controls.OfType<TextBox>().ElementAt(1).Text = "70";
 
-			Click(form, "Cancel");
+			Click(form, theButton);
 			Assert.False(form.Visible);
 			Assert.Null(form.Answers);
 		}
 
 		[Fact]
-		public void FormComboInputAnswerIsPickedEntryOnOkAndEmptyOnCancel()
+		public void FormComboInputAnswerIsPickedEntryOnOkAndEmptyOnCancelOrCloseBox()
 		{
 			FormOutput things = new FormOutput();
 			things.Add(new FormOutputItem("0", false));
 			things.Add(new FormOutputItem("1", false));
 			things.Add(new FormOutputItem("2", false));
-			foreach ( string button in new[] { "OK", "Cancel" } )
+			foreach ( string button in new[] { "OK", "Cancel", null } )
 			{
 				FormComboInput form = new FormComboInput(things, "Grade");
 				form.Show();
