@@ -39,7 +39,7 @@ namespace MenuExample
 				fields.Add(new FormOutputItem("100", true));
 				FormInput input = new FormInput(fields, labels, ResStr.btnAddDieta);
 				input.ShowDialog();
-				if ( input.Answers == null || input.Answers.Count == 0 )
+				if ( input.Answers == null )
 				{
 					break;
 				}
