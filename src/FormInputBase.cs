@@ -20,21 +20,21 @@ namespace Diabetis
 		/// </summary>
 		protected void MakeButtons()
 		{
-			Button b1 = new Button();
-			Button b2 = new Button();
+			btnOk = new Button();
+			btnCancel = new Button();
 
-			b2.Top = this.Height - b2.Height - 50;
-			b2.Text = "Cancel";
-			b2.Left = this.Width - b2.Width - 20;
+			btnCancel.Top = this.Height - btnCancel.Height - 50;
+			btnCancel.Text = "Cancel";
+			btnCancel.Left = this.Width - btnCancel.Width - 20;
 
-			b1.Top = this.Height - b1.Height - 50;
-			b1.Text = "OK";
+			btnOk.Top = this.Height - btnOk.Height - 50;
+			btnOk.Text = "OK";
 			// OK sits 10 pixels to the left of Cancel, both near the bottom right corner.
-			b1.Left = b2.Left - b1.Width - 10;
-			b1.Parent = this;
-			b2.Parent = this;
-			b1.Click += HandleCloseOk;
-			b2.Click += HandleCloseCancel;
+			btnOk.Left = btnCancel.Left - btnOk.Width - 10;
+			btnOk.Parent = this;
+			btnCancel.Parent = this;
+			btnOk.Click += HandleCloseOk;
+			btnCancel.Click += HandleCloseCancel;
 
 		}
 		protected virtual void HandleCloseOk(object sender, EventArgs e)
