@@ -219,11 +219,11 @@ namespace Diabetis
                 else
                     if (Lang == Languages.DE)
                     {
-                        return "Name in English";
+                        return DE_FLDNameEn;
                     }
                     else
                     {
-                        return "Name in English";
+                        return EN_FLDNameEn;
                     }
             if (i == 5)
                 if (Lang == Languages.IT)
@@ -284,11 +284,9 @@ namespace Diabetis
             {
                 Lang = Languages.IT;
                 btnHelp = IT_btnHelp;
-                // Some fields are assigned literals instead of constants. Editing the matching
-                // constant does not change what Init sets here.
-                HdGV1_1 = "Nome";
+                HdGV1_1 = IT_HdGV1_1;
                 HdGV1_2 = IT_HdGV1_2;
-                HdGV2_1 = "Nome";
+                HdGV2_1 = IT_HdGV2_1;
                 HdGV2_2 = IT_HdGV2_2;
                 HdGV2_3 = IT_HdGV2_3;
                 Paz = IT_Paz;
@@ -310,12 +308,12 @@ namespace Diabetis
             {
                 Lang = Languages.DE;
                 btnHelp = DE_btnHelp;
-                HdGV1_1 = "Name";
+                HdGV1_1 = DE_HdGV1_1;
                 HdGV1_2 = DE_HdGV1_2;
-                HdGV2_1 = "Name";
+                HdGV2_1 = DE_HdGV2_1;
                 HdGV2_2 = DE_HdGV2_2;
                 HdGV2_3 = DE_HdGV2_3;
-                Paz = "Patient";
+                Paz = DE_Paz;
                 GlIniz = DE_GlIniz;
                 btnClearDieta = DE_btnClearDieta;
                 btnAddDieta = DE_btnAddDieta;
@@ -332,12 +330,12 @@ namespace Diabetis
             {
                 Lang = Languages.EN;
                 btnHelp = EN_btnHelp;
-                HdGV1_1 = "Name";
+                HdGV1_1 = EN_HdGV1_1;
                 HdGV1_2 = EN_HdGV1_2;
-                HdGV2_1 = "Name";
+                HdGV2_1 = EN_HdGV2_1;
                 HdGV2_2 = EN_HdGV2_2;
                 HdGV2_3 = EN_HdGV2_3;
-                Paz = "Patient";
+                Paz = EN_Paz;
                 GlIniz = EN_GlIniz;
                 btnClearDieta = EN_btnClearDieta;
                 btnAddDieta = EN_btnAddDieta;
